@@ -119,10 +119,11 @@ public virtual void SetCoordinates(string str)
 	// Integer division drops one or two leftover tokens, so 7 tokens fill only 2 slots.
 	for (int x = 0; x < strArray.length / 3; x ++)
 {
-		// Single.Parse uses the current culture and throws on a non-numeric token. An empty token,
-		// as from a doubled space, also throws.
-		array[x] = new Vector3(System.Single.Parse(System.String.Empty + strArray[i]), System.Single.Parse(System.String.Empty + strArray[i + 1]),
-		                       System.Single.Parse(System.String.Empty + strArray[i + 2]));
+		// Single.Parse reads '.' as the decimal point in any culture and throws on a non-numeric
+		// token. An empty token, as from a doubled space, also throws.
+		array[x] = new Vector3(System.Single.Parse(System.String.Empty + strArray[i], System.Globalization.CultureInfo.InvariantCulture),
+		                       System.Single.Parse(System.String.Empty + strArray[i + 1], System.Globalization.CultureInfo.InvariantCulture),
+		                       System.Single.Parse(System.String.Empty + strArray[i + 2], System.Globalization.CultureInfo.InvariantCulture));
 		i += 3;
 }
 Debug.Log(array[0]);

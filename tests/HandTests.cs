@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using Xunit;
 
@@ -18,6 +19,19 @@ public class HandTests
 			Assert.Equal(new Vector3(1, 2, 0), bones[2].position);
 			Assert.Equal(new Vector3(1, 2, 0), bones[19].position);
 		}
+		// A comma-decimal culture reads "0.5" as a half too.
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+		try
+		{
+			setCoordinates("0 0 0 0.5 0 0");
+		}
+		finally
+		{
+			CultureInfo.CurrentCulture = culture;
+		}
+		update();
+		Assert.Equal(new Vector3(1.5f, 0, 0), bones[1].position);
 	}
 
 	[Fact]
