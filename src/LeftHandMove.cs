@@ -42,16 +42,16 @@ public class LeftHandMove : MonoBehaviour
 		
 		// Each Find looks only at direct children. A missing bone returns null, so the next Find
 		// or Translate on it throws.
-		Transform upperarm_r = transform.Find("upperarm_l");
-		Transform lowerarm1_r = upperarm_r.Find("lowerarm1_l");
-		Transform lowerarm2_r = lowerarm1_r.Find("lowerarm2_l");
-		Transform lowerarm3_r = lowerarm2_r.Find("lowerarm3_l");
-		Transform hand_r = lowerarm3_r.Find("hand_l");
-		Transform index1 = hand_r.Find("index1_l");
-		Transform middle1 = hand_r.Find("middle1_l");
-		Transform pinky1 = hand_r.Find("pinky1_l");
-		Transform ring1 = hand_r.Find("ring1_l");
-		Transform thumb1 = hand_r.Find("thumb1_l");
+		Transform upperarm_l = transform.Find("upperarm_l");
+		Transform lowerarm1_l = upperarm_l.Find("lowerarm1_l");
+		Transform lowerarm2_l = lowerarm1_l.Find("lowerarm2_l");
+		Transform lowerarm3_l = lowerarm2_l.Find("lowerarm3_l");
+		Transform hand_l = lowerarm3_l.Find("hand_l");
+		Transform index1 = hand_l.Find("index1_l");
+		Transform middle1 = hand_l.Find("middle1_l");
+		Transform pinky1 = hand_l.Find("pinky1_l");
+		Transform ring1 = hand_l.Find("ring1_l");
+		Transform thumb1 = hand_l.Find("thumb1_l");
 		Transform index2 = index1.Find("index2_l");
 		Transform middle2 = middle1.Find("middle2_l");
 		Transform pinky2 = pinky1.Find("pinky2_l");
@@ -64,10 +64,10 @@ public class LeftHandMove : MonoBehaviour
 		Transform thumb3 = thumb2.Find("thumb3_l");
 		// Space.World moves along world axes whatever the bone's rotation. Moving a parent also
 		// carries its children, so a child's own offset adds on top of its parent's.
-		lowerarm1_r.Translate(((Vector3)(array[1])), Space.World);
-		lowerarm2_r.Translate(((Vector3)(array[2])), Space.World);
-		lowerarm3_r.Translate(((Vector3)(array[3])), Space.World);
-		hand_r.Translate(((Vector3)(array[4])), Space.World);
+		lowerarm1_l.Translate(((Vector3)(array[1])), Space.World);
+		lowerarm2_l.Translate(((Vector3)(array[2])), Space.World);
+		lowerarm3_l.Translate(((Vector3)(array[3])), Space.World);
+		hand_l.Translate(((Vector3)(array[4])), Space.World);
 		index1.Translate(((Vector3)(array[5])), Space.World);
 		middle1.Translate(((Vector3)(array[6])), Space.World);
 		pinky1.Translate(((Vector3)(array[7])), Space.World);
